@@ -364,7 +364,7 @@ namespace FreeWebsiteBuilder
             result.Append("	background:" + style.left_bar_background_color_html + ";" + System.Environment.NewLine);
             result.Append("	padding:15px;" + System.Environment.NewLine);
             result.Append("	color:" + style.left_bar_font_color_html + ";" + System.Environment.NewLine);
-            result.Append("	font:normal " + style.left_bar_font_size + "pt " + style.menu_font_name + ", arial, verdana;" + System.Environment.NewLine);
+            result.Append("	font:normal " + style.left_bar_font_size + "pt " + style.left_bar_font_name + ", arial, verdana;" + System.Environment.NewLine);
             result.Append("}" + System.Environment.NewLine);
             result.Append("#bl-left p {" + System.Environment.NewLine);
             result.Append("	margin:6px 0px;" + System.Environment.NewLine);
@@ -374,7 +374,7 @@ namespace FreeWebsiteBuilder
             result.Append("}" + System.Environment.NewLine);
             result.Append("#bl-left table{" + System.Environment.NewLine);
             result.Append("	color:" + style.left_bar_font_color_html + ";" + System.Environment.NewLine);
-            result.Append("	font:normal " + style.left_bar_font_size + "pt " + style.menu_font_name + ", arial, verdana;" + System.Environment.NewLine);
+            result.Append("	font:normal " + style.left_bar_font_size + "pt " + style.left_bar_font_name + ", arial, verdana;" + System.Environment.NewLine);
             result.Append("	border:0px; " + System.Environment.NewLine);
             result.Append("}" + System.Environment.NewLine);
             result.Append("#bl-right-pod {" + System.Environment.NewLine);
