@@ -116,9 +116,10 @@ namespace FreeWebsiteBuilder.Tests
 
             Click(main, "btn_InsertImage");
 
-            string[] files = Directory.GetFiles(SiteFile("Pics"));
-            string onClick = files.Single(f => f.EndsWith("e.png"));
-            string onPage = files.Single(f => f != onClick);
+            // The on-click copy's name has an "e" after the guid, so it is the longer one.
+            string[] files = Directory.GetFiles(SiteFile("Pics")).OrderBy(f => f.Length).ToArray();
+            Assert.Equal(2, files.Length);
+            string onPage = files[0], onClick = files[1];
             using (Image small = Image.FromFile(onPage))
             using (Image large = Image.FromFile(onClick))
             {
