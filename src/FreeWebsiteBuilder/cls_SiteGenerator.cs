@@ -165,6 +165,7 @@ namespace FreeWebsiteBuilder
 
                     //sākam kreiso joslu našanu
 
+                    HtmlPageContent.Append("<tr>" + System.Environment.NewLine);
                     HtmlPageContent.Append("<td valign=\"top\"  width=" + SiteSettings.left_bar_width.ToString() + "%>" + System.Environment.NewLine);
                     HtmlPageContent.Append("<div id=\"bl-left-pod\">" + System.Environment.NewLine);
                     HtmlPageContent.Append("<div id=\"bl-left\">" + System.Environment.NewLine);

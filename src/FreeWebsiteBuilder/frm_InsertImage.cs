@@ -390,6 +390,9 @@ namespace FreeWebsiteBuilder
 			this.lbl_OnClickPath.Size = new Size(70, 13);
 			this.lbl_OnClickPath.TabIndex = 2;
 			this.lbl_OnClickPath.Text = "On click path";
+			this.toolTip1.AutoPopDelay = 10000;
+			this.toolTip1.InitialDelay = 0;
+			this.toolTip1.ReshowDelay = 0;
 			this.pic_Image.BorderStyle = BorderStyle.FixedSingle;
 			this.pic_Image.Location = new Point(221, 136);
 			this.pic_Image.Name = "pic_Image";
@@ -562,7 +565,10 @@ namespace FreeWebsiteBuilder
 					" vspace=",
 					int.Parse(this.num_VerticalSpacing.Value.ToString()).ToString(),
 					" src=\"",
-					cls_Global.SitePath,
+					cls_Global.SitePath.TrimEnd(new char[]
+					{
+						'\\'
+					}),
 					this.imgPath,
 					"\" align=",
 					this.cmb_Alignment.Text,
@@ -589,6 +595,18 @@ namespace FreeWebsiteBuilder
 		private void btn_CreateWebImage_Click(object sender, EventArgs e)
 		{
 			FileInfo fileInfo = new FileInfo(this.lbl_OriginalPath.Text);
+			// The width and quality boxes that this press reads must hold whole numbers: the on-page
+			// ones unless a plain picture is placed as is, the on-click ones for a resized large copy.
+			// Otherwise nothing is written and the names stay as they were.
+			int number;
+			bool readsOnPage = this.chk_MakeExpandablePicture.Checked || !this.chk_PlaceOriginalImage.Checked;
+			bool readsOnClick = this.chk_MakeExpandablePicture.Checked && !this.chk_PlaceOriginalImage.Checked;
+			if ((readsOnPage && !(int.TryParse(this.txt_OnPageWidthPixel.Text, out number) && int.TryParse(this.txt_OnPageQualityPercentage.Text, out number)))
+				|| (readsOnClick && !(int.TryParse(this.txt_OnClickWidthPixel.Text, out number) && int.TryParse(this.txt_OnClickQualityPercentage.Text, out number))))
+			{
+				MessageBox.Show("The width and the quality must be whole numbers.", this.Text);
+				return;
+			}
 			// A fresh GUID on every press gives each run new file names. For "photo.JPG" the path
 			// is "\Pics\Img{guid}.JPG".
 			this.imgGuid = Guid.NewGuid().ToString();
@@ -612,7 +630,6 @@ namespace FreeWebsiteBuilder
 				});
 				if (this.chk_PlaceOriginalImage.Checked)
 				{
-					// The width and quality boxes must hold whole numbers, or int.Parse throws.
 					this.PicSz = cls_Global.ResizeAndSave(fileInfo.FullName, cls_Global.SitePath + this.imgPath, int.Parse(this.txt_OnPageWidthPixel.Text), int.Parse(this.txt_OnPageQualityPercentage.Text));
 					// With "as is" checked, the large copy keeps the source width at quality 100.
 					// The on-page copy is still resized.
@@ -648,6 +665,9 @@ namespace FreeWebsiteBuilder
 
 		private void chk_MakeExpandablePicture_CheckedChanged(object sender, EventArgs e)
 		{
+			// The images made so far no longer match the markup that OK would build, so they
+			// must be made again.
+			this.btn_OK.Enabled = false;
 			this.AdjustControls();
 		}
 
@@ -700,28 +720,26 @@ namespace FreeWebsiteBuilder
 
 		private void btn_SelectImage_Click(object sender, EventArgs e)
 		{
-			OpenFileDialog openFileDialog = new OpenFileDialog();
-			openFileDialog.Filter = "Image Files|*.jpeg;*.png;*.jpg;*.gif;*.bmp";
-			openFileDialog.Title = "Select Image file";
-			if (openFileDialog.ShowDialog() == DialogResult.OK)
+			using (OpenFileDialog openFileDialog = new OpenFileDialog())
 			{
-				using (Image image = Image.FromFile(openFileDialog.FileName))
+				openFileDialog.Filter = "Image Files|*.jpeg;*.png;*.jpg;*.gif;*.bmp";
+				openFileDialog.Title = "Select Image file";
+				if (openFileDialog.ShowDialog() == DialogResult.OK)
 				{
-					// The loaded image is disposed when the using block ends, so the picture box
-					// keeps its own copy. Its width later drives the "as is" saves.
-					this.pic_Image.Image = (Image)image.Clone();
-					this.lbl_OriginalPath.Text = openFileDialog.FileName;
-					this.btn_PreviewOriginal.Enabled = true;
-					// Shows the full source path on hover for 10 seconds.
-					new ToolTip
+					using (Image image = Image.FromFile(openFileDialog.FileName))
 					{
-						AutoPopDelay = 10000,
-						InitialDelay = 0,
-						ReshowDelay = 0
-					}.SetToolTip(this.lbl_OriginalPath, openFileDialog.FileName);
-					this.lbl_OriginalSize.Text = cls_Global.GetFileSizeString(openFileDialog.FileName);
-					this.lbl_OriginalPixels.Text = string.Format("{0} x {1} px", image.Width, image.Height);
-					this.btn_CreateWebImage.Enabled = true;
+						// The loaded image is disposed when the using block ends, so the picture box
+						// keeps its own copy. Its width later drives the "as is" saves.
+						this.pic_Image.Image = (Image)image.Clone();
+						this.lbl_OriginalPath.Text = openFileDialog.FileName;
+						this.btn_PreviewOriginal.Enabled = true;
+						// Shows the full source path on hover for 10 seconds; a new selection
+						// replaces the text.
+						this.toolTip1.SetToolTip(this.lbl_OriginalPath, openFileDialog.FileName);
+						this.lbl_OriginalSize.Text = cls_Global.GetFileSizeString(openFileDialog.FileName);
+						this.lbl_OriginalPixels.Text = string.Format("{0} x {1} px", image.Width, image.Height);
+						this.btn_CreateWebImage.Enabled = true;
+					}
 				}
 			}
 		}

@@ -74,12 +74,18 @@ namespace FreeWebsiteBuilder.Tests
             html.Text = "<p>before</p><p>after</p>";
             html.Select("<p>before</p>".Length, 0);
             string originalSize = null, originalPixels = null;
+            int filesAfterEmptyWidth = -1;
             WhenShown<frm_InsertImage>(dialog =>
             {
                 ChooseFile(photo);
                 Click(dialog, "btn_SelectImage");
                 originalSize = Find<Label>(dialog, "lbl_OriginalSize").Text;
                 originalPixels = Find<Label>(dialog, "lbl_OriginalPixels").Text;
+                Find<TextBox>(dialog, "txt_OnPageWidthPixel").Text = "";
+                WhenShown<Form>(message => message.Close(), "MessageBoxForm");
+                Click(dialog, "btn_CreateWebImage");
+                filesAfterEmptyWidth = Directory.GetFiles(SiteFile("Pics")).Length;
+                Find<TextBox>(dialog, "txt_OnPageWidthPixel").Text = "200";
                 Click(dialog, "btn_CreateWebImage");
                 Click(dialog, "btn_OK");
             });
@@ -88,6 +94,7 @@ namespace FreeWebsiteBuilder.Tests
 
             Assert.Equal(new FileInfo(photo).Length / 1024 + "Kb", originalSize);
             Assert.Equal("400 x 200 px", originalPixels);
+            Assert.Equal(0, filesAfterEmptyWidth);
             string webImage = Directory.GetFiles(SiteFile("Pics")).Single();
             using (Image image = Image.FromFile(webImage))
             {
@@ -104,11 +111,16 @@ namespace FreeWebsiteBuilder.Tests
             string photo = DrawPicture();
             frm_FreeWebSiteBuilder main = ShowMain("tab_Pages");
             Click(main, "btn_AddPage");
+            string[] plain = null;
+            bool okAfterTicking = true;
             WhenShown<frm_InsertImage>(dialog =>
             {
                 ChooseFile(photo);
                 Click(dialog, "btn_SelectImage");
+                Click(dialog, "btn_CreateWebImage");
+                plain = Directory.GetFiles(SiteFile("Pics"));
                 Find<CheckBox>(dialog, "chk_MakeExpandablePicture").Checked = true;
+                okAfterTicking = Find<Button>(dialog, "btn_OK").Enabled;
                 Find<CheckBox>(dialog, "chk_PlaceOriginalImage").Checked = true;
                 Click(dialog, "btn_CreateWebImage");
                 Click(dialog, "btn_OK");
@@ -116,8 +128,10 @@ namespace FreeWebsiteBuilder.Tests
 
             Click(main, "btn_InsertImage");
 
+            // Ticking after a plain picture was made asks for the images again.
+            Assert.False(okAfterTicking);
             // The on-click copy's name has an "e" after the guid, so it is the longer one.
-            string[] files = Directory.GetFiles(SiteFile("Pics")).OrderBy(f => f.Length).ToArray();
+            string[] files = Directory.GetFiles(SiteFile("Pics")).Except(plain).OrderBy(f => f.Length).ToArray();
             Assert.Equal(2, files.Length);
             string onPage = files[0], onClick = files[1];
             using (Image small = Image.FromFile(onPage))
