@@ -7,7 +7,7 @@ namespace FreeWebsiteBuilder
 {
     public partial class frm_StyleEditor : Form
     {
-        int page_order = 0;
+        int style_order = 0;
         tbl_style style = null;
         public bool edit = false;
 
@@ -15,10 +15,10 @@ namespace FreeWebsiteBuilder
         /// Add mode: the new style is placed after the current highest order, so passing 4 gives
         /// style_order 5.
         /// </summary>
-        public frm_StyleEditor(int _max_page_order)
+        public frm_StyleEditor(int _max_style_order)
         {
             InitializeComponent();
-            page_order = _max_page_order + 1;
+            style_order = _max_style_order + 1;
         }
 
         /// <summary>
@@ -45,29 +45,28 @@ namespace FreeWebsiteBuilder
             themeControl_Heading.ThemeBackgroundColor = System.Drawing.ColorTranslator.FromHtml(style.heading_background_color_html);
            
             themeControl_Heading.ThemeFontColor = ColorTranslator.FromHtml(style.heading_font_color_html);
-            // The stored size is converted to float because Font takes a float em size; a size of
-            // zero or below makes the Font constructor throw.
-            themeControl_Heading.ThemeFont = new Font(style.heading_font_name, (float)(style.heading_font_size));
+            // A stored size of zero or below makes the Font constructor throw.
+            themeControl_Heading.ThemeFont = new Font(style.heading_font_name, style.heading_font_size);
 
             themeControl_Menu.ThemeBackgroundColor = System.Drawing.ColorTranslator.FromHtml(style.menu_background_color_html);
             themeControl_Menu.ThemeFontColor = ColorTranslator.FromHtml(style.menu_font_color_html);
-            themeControl_Menu.ThemeFont = new Font(style.menu_font_name, (float)(style.menu_font_size));
+            themeControl_Menu.ThemeFont = new Font(style.menu_font_name, style.menu_font_size);
 
             themeControl_LeftBar.ThemeBackgroundColor = System.Drawing.ColorTranslator.FromHtml(style.left_bar_background_color_html);
             themeControl_LeftBar.ThemeFontColor = ColorTranslator.FromHtml(style.left_bar_font_color_html);
-            themeControl_LeftBar.ThemeFont = new Font(style.left_bar_font_name, (float)(style.left_bar_font_size));
+            themeControl_LeftBar.ThemeFont = new Font(style.left_bar_font_name, style.left_bar_font_size);
 
             themeControl_RightBar.ThemeBackgroundColor = System.Drawing.ColorTranslator.FromHtml(style.right_bar_background_color_html);
             themeControl_RightBar.ThemeFontColor = ColorTranslator.FromHtml(style.right_bar_font_color_html);
-            themeControl_RightBar.ThemeFont = new Font(style.right_bar_font_name, (float)(style.right_bar_font_size));
+            themeControl_RightBar.ThemeFont = new Font(style.right_bar_font_name, style.right_bar_font_size);
 
             themeControl_MiddleBar.ThemeBackgroundColor = System.Drawing.ColorTranslator.FromHtml(style.middle_bar_background_color_html);
             themeControl_MiddleBar.ThemeFontColor = ColorTranslator.FromHtml(style.middle_bar_font_color_html);
-            themeControl_MiddleBar.ThemeFont = new Font(style.middle_bar_font_name, (float)(style.middle_bar_font_size));
+            themeControl_MiddleBar.ThemeFont = new Font(style.middle_bar_font_name, style.middle_bar_font_size);
 
             themeControl_Underground.ThemeBackgroundColor = System.Drawing.ColorTranslator.FromHtml(style.underground_background_color_html);
             themeControl_Underground.ThemeFontColor = ColorTranslator.FromHtml(style.underground_font_color_html);
-            themeControl_Underground.ThemeFont = new Font(style.underground_font_name, (float)(style.underground_font_size));
+            themeControl_Underground.ThemeFont = new Font(style.underground_font_name, style.underground_font_size);
         }
 
         /// <summary>
@@ -135,7 +134,7 @@ namespace FreeWebsiteBuilder
                 if (!edit)
                 {
                     style = new tbl_style();
-                    style.style_order = page_order;
+                    style.style_order = style_order;
                 }
 
                 // The title is saved as typed; an empty title is not rejected.
