@@ -147,11 +147,11 @@ namespace FreeWebsiteBuilder
                 //ievelkam sho lapu izvelnes saturu
                 HtmlPageContent.Append("<div id=\"nav\">" + System.Environment.NewLine);
                 HtmlPageContent.Append("<ul>" + System.Environment.NewLine);
-                    foreach (var medz in MenuPages)
+                    foreach (var linkedPage in MenuPages)
                     {
                         // The href is built as page_file_name + ".htm", the same name the file is
                         // written under below. Change both together or the links break.
-                        HtmlPageContent.Append("<li><a href=\"" + medz.page_file_name + ".htm\" TARGET=\"_top\">" + medz.page_title + "</a></li>" + System.Environment.NewLine);
+                        HtmlPageContent.Append("<li><a href=\"" + linkedPage.page_file_name + ".htm\" TARGET=\"_top\">" + linkedPage.page_title + "</a></li>" + System.Environment.NewLine);
                     }
                     
                     HtmlPageContent.Append("</ul>" + System.Environment.NewLine);
@@ -265,9 +265,9 @@ namespace FreeWebsiteBuilder
 
                     // The footer links every published page in page_order, including those left
                     // out of the menu.
-                    foreach (var medz in ShowingPages)
+                    foreach (var linkedPage in ShowingPages)
                     {
-                        HtmlPageContent.Append("<a href=\"" + medz.page_file_name + ".htm\" TARGET=\"_top\">" + medz.page_title + "</a>&nbsp;&nbsp;&nbsp;" + System.Environment.NewLine);
+                        HtmlPageContent.Append("<a href=\"" + linkedPage.page_file_name + ".htm\" TARGET=\"_top\">" + linkedPage.page_title + "</a>&nbsp;&nbsp;&nbsp;" + System.Environment.NewLine);
                     }
 
                     HtmlPageContent.Append(System.Environment.NewLine);
