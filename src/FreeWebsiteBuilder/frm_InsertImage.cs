@@ -506,84 +506,38 @@ namespace FreeWebsiteBuilder
 				this.MakeExpandablePicture = true;
 				// The decimal spinner value goes through its string form to an int, so 3m gives
 				// "3".
-				this.output_html_Img = string.Concat(new object[]
-				{
-					"<IMG id=",
-					this.imgGuid,
-					" border=",
-					int.Parse(this.num_Border.Value.ToString()).ToString(),
-					" hspace=",
-					int.Parse(this.num_HorizontalSpacing.Value.ToString()).ToString(),
-					" vspace=",
-					int.Parse(this.num_VerticalSpacing.Value.ToString()).ToString(),
-					" src=\"",
-					cls_Global.SitePath.TrimEnd(new char[]
-					{
-						'\\'
-					}),
-					this.imgPath,
-					"\" align=",
-					this.cmb_Alignment.Text,
-					" width = ",
-					this.PicSz.Width,
-					" height = ",
-					this.PicSz.Height.ToString(),
-					" >"
-				});
+				this.output_html_Img = "<IMG id=" + this.imgGuid
+					+ " border=" + int.Parse(this.num_Border.Value.ToString()).ToString()
+					+ " hspace=" + int.Parse(this.num_HorizontalSpacing.Value.ToString()).ToString()
+					+ " vspace=" + int.Parse(this.num_VerticalSpacing.Value.ToString()).ToString()
+					+ " src=\"" + cls_Global.SitePath.TrimEnd('\\') + this.imgPath
+					+ "\" align=" + this.cmb_Alignment.Text
+					+ " width = " + this.PicSz.Width + " height = " + this.PicSz.Height.ToString() + " >";
 				// Produces a relative href with forward slashes. "\Pics\Img{guid}e.jpg" becomes
 				// "Pics/Img{guid}e.jpg".
-				this.output_html_A = string.Concat(new string[]
-				{
-					"<A onclick=\"return hs.expand(this)\" id=thumb1 class=highslide href=\"",
-					this.imgExPath.Replace("\\", "/").TrimStart(new char[]
-					{
-						'/'
-					}),
-					"\">",
-					this.output_html_Img,
-					"</A>"
-				});
+				this.output_html_A = "<A onclick=\"return hs.expand(this)\" id=thumb1 class=highslide href=\""
+					+ this.imgExPath.Replace("\\", "/").TrimStart('/') + "\">" + this.output_html_Img + "</A>";
 				// In this branch the attributes describe only the wrapping link, not the image.
 				this.attributes.Add("onclick", "return hs.expand(this)");
 				this.attributes.Add("id", "thumb1");
 				this.attributes.Add("class", "highslide");
-				this.attributes.Add("href", this.imgExPath.Replace("\\", "/").TrimStart(new char[]
-				{
-					'/'
-				}));
+				this.attributes.Add("href", this.imgExPath.Replace("\\", "/").TrimStart('/'));
 			}
 			else
 			{
-				this.output_html_Img = string.Concat(new string[]
-				{
-					"<IMG id=",
-					this.imgGuid,
-					" border=",
-					int.Parse(this.num_Border.Value.ToString()).ToString(),
-					" hspace=",
-					int.Parse(this.num_HorizontalSpacing.Value.ToString()).ToString(),
-					" vspace=",
-					int.Parse(this.num_VerticalSpacing.Value.ToString()).ToString(),
-					" src=\"",
-					cls_Global.SitePath.TrimEnd(new char[]
-					{
-						'\\'
-					}),
-					this.imgPath,
-					"\" align=",
-					this.cmb_Alignment.Text,
-					">"
-				});
+				this.output_html_Img = "<IMG id=" + this.imgGuid
+					+ " border=" + int.Parse(this.num_Border.Value.ToString()).ToString()
+					+ " hspace=" + int.Parse(this.num_HorizontalSpacing.Value.ToString()).ToString()
+					+ " vspace=" + int.Parse(this.num_VerticalSpacing.Value.ToString()).ToString()
+					+ " src=\"" + cls_Global.SitePath.TrimEnd('\\') + this.imgPath
+					+ "\" align=" + this.cmb_Alignment.Text + ">";
 				this.attributes.Add("id", this.imgGuid);
 				this.attributes.Add("border", int.Parse(this.num_Border.Value.ToString()).ToString());
 				this.attributes.Add("hspace", int.Parse(this.num_HorizontalSpacing.Value.ToString()).ToString());
 				this.attributes.Add("vspace", int.Parse(this.num_VerticalSpacing.Value.ToString()).ToString());
 				// SitePath is trimmed because imgPath already starts with a backslash, so "Site\"
 				// + "\Pics\..." yields a single separator.
-				this.attributes.Add("src", cls_Global.SitePath.TrimEnd(new char[]
-				{
-					'\\'
-				}) + this.imgPath);
+				this.attributes.Add("src", cls_Global.SitePath.TrimEnd('\\') + this.imgPath);
 				this.attributes.Add("align", this.cmb_Alignment.Text);
 				this.attributes.Add("width", this.PicSz.Width.ToString());
 				this.attributes.Add("height", this.PicSz.Height.ToString());
@@ -610,24 +564,12 @@ namespace FreeWebsiteBuilder
 			// A fresh GUID on every press gives each run new file names. For "photo.JPG" the path
 			// is "\Pics\Img{guid}.JPG".
 			this.imgGuid = Guid.NewGuid().ToString();
-			this.imgPath = string.Concat(new string[]
-			{
-				"\\Pics\\Img",
-				this.imgGuid,
-				".",
-				fileInfo.Extension.Replace(".", "")
-			});
+			this.imgPath = "\\Pics\\Img" + this.imgGuid + "." + fileInfo.Extension.Replace(".", "");
 			if (this.chk_MakeExpandablePicture.Checked)
 			{
 				this.imgExGuid = Guid.NewGuid().ToString();
 				// The "e" before the extension marks the large on-click copy.
-				this.imgExPath = string.Concat(new string[]
-				{
-					"\\Pics\\Img",
-					this.imgExGuid,
-					"e.",
-					fileInfo.Extension.Replace(".", "")
-				});
+				this.imgExPath = "\\Pics\\Img" + this.imgExGuid + "e." + fileInfo.Extension.Replace(".", "");
 				if (this.chk_PlaceOriginalImage.Checked)
 				{
 					this.PicSz = cls_Global.ResizeAndSave(fileInfo.FullName, cls_Global.SitePath + this.imgPath, int.Parse(this.txt_OnPageWidthPixel.Text), int.Parse(this.txt_OnPageQualityPercentage.Text));
@@ -757,7 +699,7 @@ namespace FreeWebsiteBuilder
 		private void btn_PreviewOriginal_Click(object sender, EventArgs e)
 		{
 			// The site is rebuilt, then the file is opened in its associated program.
-			string a_url = cls_SiteGenerator.BuildWebsite();
+			cls_SiteGenerator.BuildWebsite();
 			new Process
 			{
 				StartInfo = 
@@ -769,30 +711,24 @@ namespace FreeWebsiteBuilder
 
 		private void btn_PreviewOnPage_Click(object sender, EventArgs e)
 		{
-			string a_url = cls_SiteGenerator.BuildWebsite();
+			cls_SiteGenerator.BuildWebsite();
 			new Process
 			{
 				StartInfo = 
 				{
-					FileName = cls_Global.SitePath.TrimEnd(new char[]
-					{
-						'\\'
-					}) + this.lbl_OnPagePath.Text
+					FileName = cls_Global.SitePath.TrimEnd('\\') + this.lbl_OnPagePath.Text
 				}
 			}.Start();
 		}
 
 		private void btn_PreviewOnClick_Click(object sender, EventArgs e)
 		{
-			string a_url = cls_SiteGenerator.BuildWebsite();
+			cls_SiteGenerator.BuildWebsite();
 			new Process
 			{
 				StartInfo = 
 				{
-					FileName = cls_Global.SitePath.TrimEnd(new char[]
-					{
-						'\\'
-					}) + this.lbl_OnClickPath.Text
+					FileName = cls_Global.SitePath.TrimEnd('\\') + this.lbl_OnClickPath.Text
 				}
 			}.Start();
 		}
