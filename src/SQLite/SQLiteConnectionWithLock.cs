@@ -1,6 +1,4 @@
 using System;
-using System.Windows.Forms;
-
 
 namespace SQLite
 {
@@ -42,23 +40,6 @@ namespace SQLite
             {
                 System.Threading.Monitor.Exit(this._lockPoint);
             }
-        }
-    }
-}
-
-namespace FreeWebsiteBuilder
-{
-    static class Program
-    {
-        /// <summary>
-        /// The main entry point for the application.
-        /// </summary>
-        [STAThread]
-        static void Main()
-        {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new frm_FreeWebSiteBuilder());
         }
     }
 }
